@@ -1,7 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.EventSystems;
 
-public class SliderZone : MonoBehaviour, UnityEngine.EventSystems.IPointerEnterHandler, UnityEngine.EventSystems.IPointerExitHandler
+public class SliderZone : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
     private MouseOverFade mouseOverFade;
 
@@ -12,12 +13,12 @@ public class SliderZone : MonoBehaviour, UnityEngine.EventSystems.IPointerEnterH
         mouseOverFade = GetComponentInParent<MouseOverFade>();
     }
 
-    public void OnPointerEnter(UnityEngine.EventSystems.PointerEventData eventData)
+    public void OnPointerEnter(PointerEventData eventData)
     {
         mouseOverFade.ShowImages();
     }
 
-    public void OnPointerExit(UnityEngine.EventSystems.PointerEventData eventData)
+    public void OnPointerExit(PointerEventData eventData)
     {
         mouseOverFade.HideImages();
     }
