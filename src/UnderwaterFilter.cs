@@ -40,8 +40,8 @@ public class UnderwaterFilter : MonoBehaviour
     void SetUnderwaterFilter()
     {
         inWater = true;
-        RenderSettings.ambientLight = new Vector4(0f, 0.12f, 0.19f, 1f);
-        RenderSettings.fogColor = new Vector4(0f, 0.12f, 0.19f, 1f);
+        RenderSettings.ambientLight = new Color(0f, 0.12f, 0.19f, 1f);
+        RenderSettings.fogColor = new Color(0f, 0.12f, 0.19f, 1f);
         RenderSettings.fogDensity = 0.1f;
         RenderSettings.fog = true;
     }
@@ -49,7 +49,7 @@ public class UnderwaterFilter : MonoBehaviour
     void SetRegularFilter()
     {
         inWater = false;
-        RenderSettings.ambientLight = new Vector4(1f, 1f, 1f, 1f);
+        RenderSettings.ambientLight = new Color(1f, 1f, 1f, 1f);
         RenderSettings.fog = false;
         sun.intensity = 1f;
     }

@@ -51,7 +51,7 @@ namespace UnityEngine
 
     public record struct Vector3(float x, float y, float z);
 
-    public record struct Vector4(float x, float y, float z, float w);
+    public record struct Color(float r, float g, float b, float a);
 
     public enum DepthTextureMode { None, Depth }
 
@@ -72,7 +72,7 @@ namespace UnityEngine
 
     public static class RenderSettings
     {
-        public static Vector4 ambientLight, fogColor;
+        public static Color ambientLight, fogColor;
         public static float fogDensity;
         public static bool fog;
     }
